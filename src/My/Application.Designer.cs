@@ -309,9 +309,6 @@ namespace FenteNo.My
 
 namespace FenteNo.My
 {
-    [global::Microsoft.VisualBasic.CompilerServices.StandardModule()]
-    [global::Microsoft.VisualBasic.HideModuleName()]
-    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("MyTemplate", "11.0.0.0")]
     internal sealed partial class MyProject
     {
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
@@ -345,9 +342,6 @@ namespace FenteNo.My
 }
 namespace FenteNo.My
 {
-    [global::Microsoft.VisualBasic.CompilerServices.StandardModule()]
-    [global::Microsoft.VisualBasic.HideModuleName()]
-    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("MyTemplate", "11.0.0.0")]
     internal sealed partial class MyProject
     {
         private static readonly global::FenteNo.My.MyProject.ThreadSafeObjectProvider<global::FenteNo.My.MyComputer> m_ComputerObjectProvider = new global::FenteNo.My.MyProject.ThreadSafeObjectProvider<global::FenteNo.My.MyComputer>();

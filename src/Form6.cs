@@ -1,0 +1,19 @@
+using System;
+using System.Windows.Forms;
+
+namespace FenteNo
+{
+    public partial class Form6
+    {
+        public Form6()
+        {
+            InitializeComponent();
+        }
+
+        private void Button1_Click(object sender, EventArgs e)
+        {
+            Hide();
+            My.MyProject.Forms.Form1.Show();
+        }
+    }
+}
