@@ -1,5 +1,4 @@
 using System;
-using Microsoft.VisualBasic.CompilerServices;
 
 namespace FenteNo
 {
@@ -62,7 +61,7 @@ namespace FenteNo
             // 
             // GroupBox1
             // 
-            GroupBox1.Font = new global::System.Drawing.Font("Microsoft Sans Serif", 36f, global::System.Drawing.FontStyle.Regular, global::System.Drawing.GraphicsUnit.Point, Conversions.ToByte(0));
+            GroupBox1.Font = new global::System.Drawing.Font("Microsoft Sans Serif", 36f, global::System.Drawing.FontStyle.Regular, global::System.Drawing.GraphicsUnit.Point, 0);
             GroupBox1.Location = new global::System.Drawing.Point(13, 45);
             GroupBox1.Name = "GroupBox1";
             GroupBox1.Size = new global::System.Drawing.Size(957, 167);
